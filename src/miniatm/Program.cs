@@ -22,9 +22,11 @@ namespace miniatm
             else if (tuş=="2")
             {
                 Console.WriteLine("Çekmek istediğinz tutarı giriniz");
-                int çekilen = Convert.ToInt32(Console.ReadLine());
-
-                if (çekilen<=bakiye)
+                if (!int.TryParse(Console.ReadLine(), out int çekilen))
+                {
+                    Console.WriteLine("Lütfen geçerli bir değer giriniz");
+                }
+                else if (çekilen<=bakiye)
                 {
                    Console.WriteLine("Kalan Tutar:"+(bakiye-çekilen).ToString());
                 }
@@ -37,8 +39,14 @@ namespace miniatm
             else if (tuş=="3")
             {
                 Console.WriteLine("Yatırmak istediğiniz tutarı giriniz");
-                int yatırılan = Convert.ToInt32(Console.ReadLine());
-                Console.WriteLine("Yeni Bakiyeniz :"+(bakiye+yatırılan).ToString());
+                if (int.TryParse(Console.ReadLine(), out int yatırılan))
+                {
+                    Console.WriteLine("Yeni Bakiyeniz :"+(bakiye+yatırılan).ToString());
+                }
+                else
+                {
+                    Console.WriteLine("Lütfen geçerli bir değer giriniz");
+                }
             }
             else if (tuş=="q")
             {
